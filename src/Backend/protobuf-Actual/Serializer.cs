@@ -356,7 +356,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
         }
         return -1;
     }
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         switch(key)
         {
@@ -577,7 +577,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                 break;
         }
     }
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         switch(key)
         {

@@ -33,8 +33,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
   private static void Write(global::caravan.protobuf.messages.ClStatusMessage instance, global::ProtoBuf.ProtoWriter dest) {
     if (instance.GetType() != typeof(global::caravan.protobuf.messages.ClStatusMessage))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.ClStatusMessage), instance.GetType());
-    {int tmp = instance.maxLevel; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
-    {int tmp = instance.groupId; if(tmp != default(int)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}}
+    {int tmp = instance.maxLevel; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.groupId; if(tmp != default(int)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}}
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static global::caravan.protobuf.messages.ClStatusMessage Read(global::caravan.protobuf.messages.ClStatusMessage instance, global::ProtoBuf.ProtoReader source) {
@@ -61,7 +61,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
   private static void Write(global::caravan.protobuf.messages.ClStatusResponseMessage instance, global::ProtoBuf.ProtoWriter dest) {
     if (instance.GetType() != typeof(global::caravan.protobuf.messages.ClStatusResponseMessage))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.ClStatusResponseMessage), instance.GetType());
-    {global::caravan.protobuf.messages.ClStatusType tmp = instance.status; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); switch (tmp) { 
+    {global::caravan.protobuf.messages.ClStatusType tmp = instance.status; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (tmp) { 
       case global::caravan.protobuf.messages.ClStatusType.SUCCESS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         break;
@@ -78,8 +78,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
         break;
     }}
-    {int tmp = instance.ClId; if(tmp != default(int)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}}
-    {long tmp = instance.duration; if(tmp != default(long)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);}}
+    {int tmp = instance.ClId; if(tmp != default(int)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}}
+    {long tmp = instance.duration; if(tmp != default(long)) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);}}
     {global::caravan.protobuf.messages.ClLeaderboard tmp = instance.leaderboard; if(tmp != null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);}}
     {string tmp = instance.levels; if(tmp != null && tmp != "") {global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp, dest);}}
     {string tmp = instance.rewards; if(tmp != null && tmp != "") {global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp, dest);}}
@@ -139,7 +139,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
     return instance;
   }
   private static void Write(global::caravan.protobuf.messages.ClStatusType instance, global::ProtoBuf.ProtoWriter dest) {
-    {global::caravan.protobuf.messages.ClStatusType tmp = instance; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); switch (tmp) { 
+    {global::caravan.protobuf.messages.ClStatusType tmp = instance; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (tmp) { 
       case global::caravan.protobuf.messages.ClStatusType.SUCCESS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
         break;
@@ -181,9 +181,9 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
   private static void Write(global::caravan.protobuf.messages.ClSyncLevelMessage instance, global::ProtoBuf.ProtoWriter dest) {
     if (instance.GetType() != typeof(global::caravan.protobuf.messages.ClSyncLevelMessage))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.ClSyncLevelMessage), instance.GetType());
-    {int tmp = instance.index; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
-    {int tmp = instance.levelId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
-    {int tmp = instance.ClId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.index; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.levelId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.ClId; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static global::caravan.protobuf.messages.ClSyncLevelMessage Read(global::caravan.protobuf.messages.ClSyncLevelMessage instance, global::ProtoBuf.ProtoReader source) {
@@ -239,7 +239,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.ClUserScoresMessage), instance.GetType());
     {List<long> tmp = instance.idList; if(tmp != null) {
       foreach(var item in tmp) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
       }
     }}
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -253,7 +253,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
           {List<long> tmp = instance.idList ?? new List<long>(); 
             if (source.WireType == global::ProtoBuf.WireType.String) {
               var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {tmp.Add(source.ReadInt64());}
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {tmp.Add(source.ReadInt64());}
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
             else {
@@ -307,14 +307,14 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
   private static void Write(global::caravan.protobuf.messages.EventData instance, global::ProtoBuf.ProtoWriter dest) {
     if (instance.GetType() != typeof(global::caravan.protobuf.messages.EventData))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.EventData), instance.GetType());
-    {long tmp = instance.id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);}
-    {int tmp = instance.type; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
-    {long tmp = instance.duration; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);}
-    {int tmp = instance.minLevel; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
-    {int tmp = instance.maxLevel; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
-    {int tmp = instance.filter; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {long tmp = instance.id; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);}
+    {int tmp = instance.type; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {long tmp = instance.duration; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);}
+    {int tmp = instance.minLevel; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.maxLevel; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.filter; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
     {string tmp = instance.data; if(tmp != null) {global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp, dest);}}
-    {int tmp = instance.version; global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
+    {int tmp = instance.version; global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   private static global::caravan.protobuf.messages.EventData Read(global::caravan.protobuf.messages.EventData instance, global::ProtoBuf.ProtoReader source) {
