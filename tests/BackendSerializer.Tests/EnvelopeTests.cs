@@ -4,23 +4,6 @@ using Xunit;
 
 public class EnvelopeTests
 {
-    static byte[] Write(object message)
-    {
-        using (var stream = new MemoryStream())
-        {
-            new BackendSerializer().Serialize(stream, message);
-            return stream.ToArray();
-        }
-    }
-
-    static T Read<T>(byte[] bytes)
-    {
-        using (var stream = new MemoryStream(bytes))
-        {
-            return (T)new BackendSerializer().Deserialize(stream, null, typeof(T));
-        }
-    }
-
     static UserMetaData User() =>
         new UserMetaData { userId = 150, token = "ab", fbId = "f", fbToken = "x", restore = 1 };
 
@@ -44,18 +27,6 @@ public class EnvelopeTests
         return all.ToArray();
     }
 
-    static void AssertMessages(GenericMessage[] expected, System.Collections.Generic.List<GenericMessage> actual)
-    {
-        Assert.Equal(expected.Length, actual.Count);
-        for (int i = 0; i < expected.Length; i++)
-        {
-            Assert.Equal(expected[i].type, actual[i].type);
-            Assert.Equal(expected[i].data, actual[i].data);
-            Assert.Equal(expected[i].id, actual[i].id);
-            Assert.Equal(expected[i].resultCode, actual[i].resultCode);
-        }
-    }
-
     [Fact]
     public void RequestIsWrittenAsTheWireFormatAndReadBack()
     {
@@ -66,16 +37,16 @@ public class EnvelopeTests
         // 0A 0F user | 12 0A login | 12 0A events | 18 05 syncId 5 | 22 03 'd' 'e' 'v' deviceId | 28 03 versionNo 3
         var expected = Concat(new byte[] { 0x0A, 0x0F }, UserBytes, new byte[] { 0x12, 0x0A }, LoginBytes,
             new byte[] { 0x12, 0x0A }, EventsBytes, new byte[] { 0x18, 0x05, 0x22, 0x03, 0x64, 0x65, 0x76, 0x28, 0x03 });
-        var bytes = Write(request);
+        var bytes = Wire.Write(request);
         Assert.Equal(expected, bytes);
 
-        var back = Read<Request>(bytes);
+        var back = Wire.Read<Request>(bytes);
         Assert.Equal(150L, back.user.userId);
         Assert.Equal("ab", back.user.token);
         Assert.Equal("f", back.user.fbId);
         Assert.Equal("x", back.user.fbToken);
         Assert.Equal(1, back.user.restore);
-        AssertMessages(new[] { Login(), Events() }, back.messages);
+        Wire.AssertSameFields(new[] { Login(), Events() }, back.messages, "messages");
         Assert.Equal(5, back.syncId);
         Assert.Equal("dev", back.deviceId);
         Assert.Equal(3, back.versionNo);
@@ -89,12 +60,12 @@ public class EnvelopeTests
 
         // 08 02 resultCode INVALID_USER | 12 0A events | 18 06 syncId 6 | 22 02 'd' '2' lastDeviceId
         var expected = Concat(new byte[] { 0x08, 0x02, 0x12, 0x0A }, EventsBytes, new byte[] { 0x18, 0x06, 0x22, 0x02, 0x64, 0x32 });
-        var bytes = Write(response);
+        var bytes = Wire.Write(response);
         Assert.Equal(expected, bytes);
 
-        var back = Read<Response>(bytes);
+        var back = Wire.Read<Response>(bytes);
         Assert.Equal(ResultCodes.INVALID_USER, back.resultCode);
-        AssertMessages(new[] { Events() }, back.messages);
+        Wire.AssertSameFields(new[] { Events() }, back.messages, "messages");
         Assert.Equal(6, back.syncId);
         Assert.Equal("d2", back.lastDeviceId);
     }
