@@ -36,6 +36,9 @@ public class RuleTests
     {
         Assert.Empty(Wire.Write(new UserMetaData { userId = 0, token = "", fbId = "", fbToken = "" }));
         Assert.Empty(Wire.Write(new Request { deviceId = "" }));
+        // a string left out as "" reads back as "", both where it was written as "" and where it never was
+        Assert.Equal("", Wire.Read<UserMetaData>(Wire.Write(new UserMetaData { token = "" })).token);
+        Assert.Equal("", Wire.Read<Response>(new byte[0]).lastDeviceId);
         // score, clScore, teamId, updateTime and userId are always written: 08 00 | 10 00 | 20 00 | 38 00 | 40 00
         Assert.Equal(new byte[] { 0x08, 0x00, 0x10, 0x00, 0x20, 0x00, 0x38, 0x00, 0x40, 0x00 }, Wire.Write(new PlayersLeaderboardEntry { score = 0 }));
     }

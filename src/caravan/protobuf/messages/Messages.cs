@@ -29,9 +29,9 @@ namespace caravan.protobuf.messages
 
     public class ClientAssetMetaData : ProtoBuf.Extensible
     {
-        public string name;
-        public string url;
-        public string meta;
+        public string name = "";
+        public string url = "";
+        public string meta = "";
     }
 
     public class ClientInfo : ProtoBuf.Extensible
@@ -46,7 +46,7 @@ namespace caravan.protobuf.messages
     public class ClJoinMessage : ProtoBuf.Extensible
     {
         public int ClId;
-        public string nickname;
+        public string nickname = "";
     }
 
     public class ClJoinResponseMessage : ProtoBuf.Extensible
@@ -81,8 +81,8 @@ namespace caravan.protobuf.messages
         public int ClId;
         public long duration;
         public ClLeaderboard leaderboard;
-        public string levels;
-        public string rewards;
+        public string levels = "";
+        public string rewards = "";
     }
 
     public class ClSyncLevelMessage : ProtoBuf.Extensible
@@ -122,7 +122,7 @@ namespace caravan.protobuf.messages
     public class FacebookConnectMessage : ProtoBuf.Extensible
     {
         public string fbToken;
-        public string autoLoginId;
+        public string autoLoginId = "";
     }
 
     public class FacebookConnectResponseMessage : ProtoBuf.Extensible
@@ -138,14 +138,14 @@ namespace caravan.protobuf.messages
         public int teamId;
         public string badge;
         public int score;
-        public string teamName;
-        public string nickname;
+        public string teamName = "";
+        public string nickname = "";
         public int clScore;
     }
 
     public class FriendScore : ProtoBuf.Extensible
     {
-        public string facebookId;
+        public string facebookId = "";
         public int score;
     }
 
@@ -245,7 +245,7 @@ namespace caravan.protobuf.messages
         public int userType;
         public int stars;
         public int life;
-        public string lifeTime;
+        public string lifeTime = "";
         public int unlimitedLife;
     }
 
@@ -292,7 +292,7 @@ namespace caravan.protobuf.messages
     {
         public long serverTime;
         public int syncId;
-        public string lastDeviceId;
+        public string lastDeviceId = "";
         public int command;
     }
 
@@ -335,7 +335,7 @@ namespace caravan.protobuf.messages
         public UserMetaData user;
         public List<GenericMessage> messages = new List<GenericMessage>();
         public int syncId;
-        public string deviceId;
+        public string deviceId = "";
         public int versionNo;
     }
 
@@ -344,27 +344,27 @@ namespace caravan.protobuf.messages
         public ResultCodes resultCode;
         public List<GenericMessage> messages = new List<GenericMessage>();
         public int syncId;
-        public string lastDeviceId;
+        public string lastDeviceId = "";
     }
 
     public class SendTicketMessage : ProtoBuf.Extensible
     {
-        public string subject;
-        public string body;
-        public string language;
-        public string device;
+        public string subject = "";
+        public string body = "";
+        public string language = "";
+        public string device = "";
         public byte[] logFile;
-        public string platform;
-        public string email;
-        public string lastUnlockedLevel;
+        public string platform = "";
+        public string email = "";
+        public string lastUnlockedLevel = "";
         public int coins;
-        public string version;
-        public string name;
-        public string device_id;
+        public string version = "";
+        public string name = "";
+        public string device_id = "";
         public int paid_user;
         public int team_id;
-        public string team_name;
-        public string nick_name;
+        public string team_name = "";
+        public string nick_name = "";
     }
 
     public class SyncChestMessage : ProtoBuf.Extensible
@@ -456,9 +456,9 @@ namespace caravan.protobuf.messages
     public class UserMetaData : ProtoBuf.Extensible
     {
         public long userId;
-        public string token;
-        public string fbId;
-        public string fbToken;
+        public string token = "";
+        public string fbId = "";
+        public string fbToken = "";
         public int restore;
     }
 
@@ -475,7 +475,7 @@ namespace caravan.protobuf.messages
         public int result;
         public string receipt;
         public string replySignature;
-        public string products;
+        public string products = "";
         public int adviceConsume;
     }
 
