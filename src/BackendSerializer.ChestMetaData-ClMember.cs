@@ -1,6 +1,6 @@
 using System;
 public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
-    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes = new System.Collections.Generic.Dictionary<System.Type, int> {{typeof(caravan.protobuf.messages.ChestMetaData), 0},{typeof(caravan.protobuf.messages.ClClaimMessage), 1},{typeof(caravan.protobuf.messages.ClClaimResponseMessage), 2},{typeof(caravan.protobuf.messages.ClGetLeaderboardMessage), 3},{typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage), 4},{typeof(caravan.protobuf.messages.ClientAssetMetaData), 5},{typeof(caravan.protobuf.messages.ClientInfo), 6},{typeof(caravan.protobuf.messages.ClJoinMessage), 9},{typeof(caravan.protobuf.messages.ClJoinResponseMessage), 10},{typeof(caravan.protobuf.messages.ClJoinStatusType), 11},{typeof(caravan.protobuf.messages.ClLeaderboard), 12},{typeof(caravan.protobuf.messages.ClMember), 13}};
+    private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
     private static void Write(caravan.protobuf.messages.ChestMetaData a, ProtoBuf.ProtoWriter b) {
         if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ChestMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ChestMetaData), a.GetType());
         int num = a.@toonChest;
