@@ -600,7 +600,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
             case 8:
                 return Read((caravan.protobuf.messages.ClJoinResponseMessage) value, source);
             case 9:
-                return _9(value, source);
+                return ReadClJoinStatusType(value, source);
             case 10:
                 return Read((caravan.protobuf.messages.ClLeaderboard) value, source);
             case 11:
@@ -610,7 +610,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
             case 13:
                 return Read((caravan.protobuf.messages.ClStatusResponseMessage) value, source);
             case 14:
-                return _14(value, source);
+                return ReadClStatusType(value, source);
             case 15:
                 return Read((caravan.protobuf.messages.ClSyncLevelMessage) value, source);
             case 16:
@@ -676,7 +676,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
             case 46:
                 return Read((caravan.protobuf.messages.MarkStarChestResponseMessage) value, source);
             case 47:
-                return _47(value, source);
+                return ReadMessageTypes(value, source);
             case 48:
                 return Read((caravan.protobuf.messages.PingResponseMessage) value, source);
             case 49:
@@ -692,7 +692,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
             case 54:
                 return Read((caravan.protobuf.messages.Response) value, source);
             case 55:
-                return _55(value, source);
+                return ReadResultCodes(value, source);
             case 56:
                 return Read((caravan.protobuf.messages.SendTicketMessage) value, source);
             case 57:
@@ -729,19 +729,19 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
         return null;
     }
     
-        internal static object _9(object value, global::ProtoBuf.ProtoReader source)
+        internal static object ReadClJoinStatusType(object value, global::ProtoBuf.ProtoReader source)
         {
             return Read((value == null) ? default(caravan.protobuf.messages.ClJoinStatusType) : (caravan.protobuf.messages.ClJoinStatusType) value, source);
         }
-        internal static object _14(object value, global::ProtoBuf.ProtoReader source)
+        internal static object ReadClStatusType(object value, global::ProtoBuf.ProtoReader source)
         {
             return Read((value == null) ? default(caravan.protobuf.messages.ClStatusType) : (caravan.protobuf.messages.ClStatusType) value, source);
         }
-        internal static object _47(object value, global::ProtoBuf.ProtoReader source)
+        internal static object ReadMessageTypes(object value, global::ProtoBuf.ProtoReader source)
         {
             return Read((value == null) ? default(caravan.protobuf.messages.MessageTypes) : (caravan.protobuf.messages.MessageTypes) value, source);
         }
-        internal static object _55(object value, global::ProtoBuf.ProtoReader source)
+        internal static object ReadResultCodes(object value, global::ProtoBuf.ProtoReader source)
         {
             return Read((value == null) ? default(caravan.protobuf.messages.ResultCodes) : (caravan.protobuf.messages.ResultCodes) value, source);
         }
