@@ -2,7 +2,7 @@ using System;
 public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
     private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
     private static void Write(caravan.protobuf.messages.ChestMetaData a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ChestMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ChestMetaData), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ChestMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ChestMetaData), a.GetType());
         int num = a.@toonChest;
         if (num != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -27,7 +27,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClClaimMessage a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimMessage), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimMessage), a.GetType());
         int num = a.@ClId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -50,7 +50,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClClaimResponseMessage a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimResponseMessage), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimResponseMessage), a.GetType());
         int num = a.@success;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -73,7 +73,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClGetLeaderboardMessage a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClGetLeaderboardMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardMessage), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClGetLeaderboardMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardMessage), a.GetType());
         int num = a.@groupId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -96,7 +96,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClGetLeaderboardResponseMessage a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage), a.GetType());
         caravan.protobuf.messages.ClLeaderboard _leaderboard = a.@leaderboard;
         if (_leaderboard != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
@@ -113,7 +113,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
             if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), b);
             caravan.protobuf.messages.ClLeaderboard __leaderboardlocal = a.@leaderboard;
             ProtoBuf.SubItemToken _leaderboardtoken = ProtoBuf.ProtoReader.StartSubItem(b);
-            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read((__leaderboardlocal as caravan.protobuf.messages.ClLeaderboard), b);
+            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read(__leaderboardlocal, b);
             ProtoBuf.ProtoReader.EndSubItem(_leaderboardtoken, b);
             if (_leaderboard != null) a.@leaderboard = _leaderboard;
             break;
@@ -126,7 +126,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClientAssetMetaData a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClientAssetMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientAssetMetaData), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClientAssetMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientAssetMetaData), a.GetType());
         string str = a.@name;
         if (str != null && str != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
@@ -171,7 +171,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClientInfo a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClientInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientInfo), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClientInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientInfo), a.GetType());
         int num = a.@clientVersion;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -232,7 +232,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClJoinMessage a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClJoinMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinMessage), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClJoinMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinMessage), a.GetType());
         int num = a.@ClId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -265,7 +265,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClJoinResponseMessage a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClJoinResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinResponseMessage), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClJoinResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinResponseMessage), a.GetType());
         caravan.protobuf.messages.ClJoinStatusType enumvalue_status = a.@status;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (enumvalue_status) {
@@ -316,7 +316,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
             if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinResponseMessage(), b);
             caravan.protobuf.messages.ClLeaderboard __leaderboardlocal = a.@leaderboard;
             ProtoBuf.SubItemToken _leaderboardtoken = ProtoBuf.ProtoReader.StartSubItem(b);
-            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read((__leaderboardlocal as caravan.protobuf.messages.ClLeaderboard), b);
+            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read(__leaderboardlocal, b);
             ProtoBuf.ProtoReader.EndSubItem(_leaderboardtoken, b);
             if (_leaderboard != null) a.@leaderboard = _leaderboard;
             break;
@@ -360,7 +360,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static void Write(caravan.protobuf.messages.ClLeaderboard a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClLeaderboard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClLeaderboard), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClLeaderboard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClLeaderboard), a.GetType());
         int num = a.@groupId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
@@ -408,7 +408,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
         return a;
     }
     private static void Write(caravan.protobuf.messages.ClMember a, ProtoBuf.ProtoWriter b) {
-        if ((object)a.GetType() != (object)typeof(caravan.protobuf.messages.ClMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClMember), a.GetType());
+        if (a.GetType() != typeof(caravan.protobuf.messages.ClMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClMember), a.GetType());
         string str = a.@id;
         if (str != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);

@@ -63,16 +63,16 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.ClStatusResponseMessage), instance.GetType());
     {global::caravan.protobuf.messages.ClStatusType tmp = instance.status; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (tmp) { 
       case global::caravan.protobuf.messages.ClStatusType.SUCCESS:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
       case global::caravan.protobuf.messages.ClStatusType.FAIL:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       case global::caravan.protobuf.messages.ClStatusType.NOGROUP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
       case global::caravan.protobuf.messages.ClStatusType.NOUSER:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -92,16 +92,16 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         case 1:
           if (instance==null) {global::caravan.protobuf.messages.ClStatusResponseMessage tmp = new global::caravan.protobuf.messages.ClStatusResponseMessage(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;}
           {int tmp = source.ReadInt32(); switch (tmp) {
-            case (int)0:
+            case 0:
               tmp = (int)global::caravan.protobuf.messages.ClStatusType.SUCCESS;
               break;
-            case (int)1:
+            case 1:
               tmp = (int)global::caravan.protobuf.messages.ClStatusType.FAIL;
               break;
-            case (int)2:
+            case 2:
               tmp = (int)global::caravan.protobuf.messages.ClStatusType.NOGROUP;
               break;
-            case (int)3:
+            case 3:
               tmp = (int)global::caravan.protobuf.messages.ClStatusType.NOUSER;
               break;
             default:
@@ -141,16 +141,16 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
   private static void Write(global::caravan.protobuf.messages.ClStatusType instance, global::ProtoBuf.ProtoWriter dest) {
     {global::caravan.protobuf.messages.ClStatusType tmp = instance; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); switch (tmp) { 
       case global::caravan.protobuf.messages.ClStatusType.SUCCESS:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
       case global::caravan.protobuf.messages.ClStatusType.FAIL:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       case global::caravan.protobuf.messages.ClStatusType.NOGROUP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
       case global::caravan.protobuf.messages.ClStatusType.NOUSER:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -160,16 +160,16 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
   private static global::caravan.protobuf.messages.ClStatusType Read(global::caravan.protobuf.messages.ClStatusType instance, global::ProtoBuf.ProtoReader source) {
     int value = source.ReadInt32();
     switch (value) {
-      case (int)0:
+      case 0:
         instance = global::caravan.protobuf.messages.ClStatusType.SUCCESS;
         break;
-      case (int)1:
+      case 1:
         instance = global::caravan.protobuf.messages.ClStatusType.FAIL;
         break;
-      case (int)2:
+      case 2:
         instance = global::caravan.protobuf.messages.ClStatusType.NOGROUP;
         break;
-      case (int)3:
+      case 3:
         instance = global::caravan.protobuf.messages.ClStatusType.NOUSER;
         break;
       default:

@@ -13,7 +13,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectMessage()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectMessage(), source);
           string str1 = source.ReadString();
           if (str1 != null)
           {
@@ -23,7 +23,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectMessage()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectMessage(), source);
           string str2 = source.ReadString();
           if (str2 != null)
           {
@@ -33,24 +33,24 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectMessage()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectMessage(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectMessage()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectMessage(), source);
     return instance;
   }
 
   private static void Write(caravan.protobuf.messages.FacebookConnectResponseMessage instance, ProtoBuf.ProtoWriter dest)
   {
-    if (!((object) instance.GetType() == typeof (caravan.protobuf.messages.FacebookConnectResponseMessage)))
+    if (instance.GetType() != typeof (caravan.protobuf.messages.FacebookConnectResponseMessage))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (caravan.protobuf.messages.FacebookConnectResponseMessage), instance.GetType());
     caravan.protobuf.messages.UserMetaData user = instance.user;
     if (user != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) user, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(user, dest);
       BackendSerializer.Write(user, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -60,7 +60,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(newFbUser, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static caravan.protobuf.messages.FacebookConnectResponseMessage Read(caravan.protobuf.messages.FacebookConnectResponseMessage instance, ProtoBuf.ProtoReader source)
@@ -71,7 +71,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectResponseMessage()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectResponseMessage(), source);
           caravan.protobuf.messages.UserMetaData subItem1 = instance.user;
           ProtoBuf.SubItemToken subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(source);
           caravan.protobuf.messages.UserMetaData obj1 = BackendSerializer.Read(subItem1, source);
@@ -85,23 +85,23 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectResponseMessage()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectResponseMessage(), source);
           instance.newFBUser = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectResponseMessage()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectResponseMessage(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookConnectResponseMessage()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookConnectResponseMessage(), source);
     return instance;
   }
 
   private static void Write(caravan.protobuf.messages.FacebookLeaderboardEntry instance, ProtoBuf.ProtoWriter dest)
   {
-    if (!((object) instance.GetType() == typeof (caravan.protobuf.messages.FacebookLeaderboardEntry)))
+    if (instance.GetType() != typeof (caravan.protobuf.messages.FacebookLeaderboardEntry))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (caravan.protobuf.messages.FacebookLeaderboardEntry), instance.GetType());
     string facebookId = instance.facebookId;
     if (facebookId != null)
@@ -145,7 +145,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(clscore, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static caravan.protobuf.messages.FacebookLeaderboardEntry Read(caravan.protobuf.messages.FacebookLeaderboardEntry instance, ProtoBuf.ProtoReader source)
@@ -156,7 +156,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           string str1 = source.ReadString();
           if (str1 != null)
           {
@@ -166,17 +166,17 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           instance.level = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           instance.teamId = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           string str2 = source.ReadString();
           if (str2 != null)
           {
@@ -186,12 +186,12 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 5:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           instance.score = source.ReadInt32();
           continue;
         case 6:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           string str3 = source.ReadString();
           if (str3 != null)
           {
@@ -201,7 +201,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 7:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           string str4 = source.ReadString();
           if (str4 != null)
           {
@@ -211,23 +211,23 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 8:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
           instance.clScore = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FacebookLeaderboardEntry()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FacebookLeaderboardEntry(), source);
     return instance;
   }
 
   private static void Write(caravan.protobuf.messages.FriendScore instance, ProtoBuf.ProtoWriter dest)
   {
-    if (!((object) instance.GetType() == typeof (caravan.protobuf.messages.FriendScore)))
+    if (instance.GetType() != typeof (caravan.protobuf.messages.FriendScore))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (caravan.protobuf.messages.FriendScore), instance.GetType());
     string facebookId = instance.facebookId;
     if (facebookId != null && facebookId != "")
@@ -241,7 +241,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(score, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static caravan.protobuf.messages.FriendScore Read(caravan.protobuf.messages.FriendScore instance, ProtoBuf.ProtoReader source)
@@ -252,7 +252,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendScore()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendScore(), source);
           string str = source.ReadString();
           if (str != null)
           {
@@ -262,23 +262,23 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendScore()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendScore(), source);
           instance.score = source.ReadInt32();
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendScore()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendScore(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendScore()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendScore(), source);
     return instance;
   }
 
   private static void Write(caravan.protobuf.messages.FriendsLatestLevelsMessage instance, ProtoBuf.ProtoWriter dest)
   {
-    if (!((object) instance.GetType() == typeof (caravan.protobuf.messages.FriendsLatestLevelsMessage)))
+    if (instance.GetType() != typeof (caravan.protobuf.messages.FriendsLatestLevelsMessage))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (caravan.protobuf.messages.FriendsLatestLevelsMessage), instance.GetType());
     List<string> fbIdList = instance.fbIdList;
     if (fbIdList != null)
@@ -289,7 +289,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteString(str, dest);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static caravan.protobuf.messages.FriendsLatestLevelsMessage Read(caravan.protobuf.messages.FriendsLatestLevelsMessage instance, ProtoBuf.ProtoReader source)
@@ -300,7 +300,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendsLatestLevelsMessage()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendsLatestLevelsMessage(), source);
           List<string> stringList1 = instance.fbIdList;
           if (stringList1 == null)
             stringList1 = new List<string>();
@@ -313,18 +313,18 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendsLatestLevelsMessage()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendsLatestLevelsMessage(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendsLatestLevelsMessage()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendsLatestLevelsMessage(), source);
     return instance;
   }
 
   private static void Write(caravan.protobuf.messages.FriendsLatestLevelsResponseMessage instance, ProtoBuf.ProtoWriter dest)
   {
-    if (!((object) instance.GetType() == typeof (caravan.protobuf.messages.FriendsLatestLevelsResponseMessage)))
+    if (instance.GetType() != typeof (caravan.protobuf.messages.FriendsLatestLevelsResponseMessage))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (caravan.protobuf.messages.FriendsLatestLevelsResponseMessage), instance.GetType());
     List<caravan.protobuf.messages.FriendScore> latestLevels = instance.latestLevels;
     if (latestLevels != null)
@@ -332,12 +332,12 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       foreach (caravan.protobuf.messages.FriendScore instance1 in latestLevels)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance1, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance1, dest);
         BackendSerializer.Write(instance1, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static caravan.protobuf.messages.FriendsLatestLevelsResponseMessage Read(caravan.protobuf.messages.FriendsLatestLevelsResponseMessage instance, ProtoBuf.ProtoReader source)
@@ -348,7 +348,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendsLatestLevelsResponseMessage()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendsLatestLevelsResponseMessage(), source);
           List<caravan.protobuf.messages.FriendScore> friendScoreList1 = instance.latestLevels;
           if (friendScoreList1 == null)
             friendScoreList1 = new List<caravan.protobuf.messages.FriendScore>();
@@ -365,12 +365,12 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendsLatestLevelsResponseMessage()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendsLatestLevelsResponseMessage(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new caravan.protobuf.messages.FriendsLatestLevelsResponseMessage()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.FriendsLatestLevelsResponseMessage(), source);
     return instance;
   }
 }

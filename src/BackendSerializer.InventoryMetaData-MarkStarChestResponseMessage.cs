@@ -11,62 +11,62 @@ public sealed partial class BackendSerializer : TypeModel {
 		var coins = obj.coins;
 		if(coins != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)coins, writer);
+			ProtoWriter.WriteInt32(coins, writer);
 		}
 		var hammer = obj.hammer;
 		if(hammer != default(int)) {
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)hammer, writer);
+			ProtoWriter.WriteInt32(hammer, writer);
 		}
 		var anvil = obj.anvil;
 		if(anvil != default(int)) {
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)anvil, writer);
+			ProtoWriter.WriteInt32(anvil, writer);
 		}
 		var boxingGlove = obj.boxingGlove;
 		if(boxingGlove != default(int)) {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)boxingGlove, writer);
+			ProtoWriter.WriteInt32(boxingGlove, writer);
 		}
 		var rocket = obj.rocket;
 		if(rocket != default(int)) {
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)rocket, writer);
+			ProtoWriter.WriteInt32(rocket, writer);
 		}
 		var bomb = obj.bomb;
 		if(bomb != default(int)) {
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)bomb, writer);
+			ProtoWriter.WriteInt32(bomb, writer);
 		}
 		var discoBall = obj.discoBall;
 		if(discoBall != default(int)) {
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)discoBall, writer);
+			ProtoWriter.WriteInt32(discoBall, writer);
 		}
 		var extra5Moves = obj.extra5Moves;
 		if(extra5Moves != default(int)) {
 			ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)extra5Moves, writer);
+			ProtoWriter.WriteInt32(extra5Moves, writer);
 		}
 		var shuffle = obj.shuffle;
 		if(shuffle != default(int)) {
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)shuffle, writer);
+			ProtoWriter.WriteInt32(shuffle, writer);
 		}
 		var userType = obj.userType;
 		if(userType != default(int)) {
 			ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)userType, writer);
+			ProtoWriter.WriteInt32(userType, writer);
 		}
 		var stars = obj.stars;
 		if(stars != default(int)) {
 			ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)stars, writer);
+			ProtoWriter.WriteInt32(stars, writer);
 		}
 		var life = obj.life;
 		if(life != default(int)) {
 			ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)life, writer);
+			ProtoWriter.WriteInt32(life, writer);
 		}
 		var lifeTime = obj.lifeTime;
 		if(lifeTime != null && lifeTime != "") {
@@ -76,9 +76,9 @@ public sealed partial class BackendSerializer : TypeModel {
 		var unlimitedLife = obj.unlimitedLife;
 		if(unlimitedLife != default(int)) {
 			ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)unlimitedLife, writer);
+			ProtoWriter.WriteInt32(unlimitedLife, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static InventoryMetaData Read(InventoryMetaData obj, ProtoReader reader) {
 		int field;
@@ -266,13 +266,13 @@ public sealed partial class BackendSerializer : TypeModel {
 		}
 		var typeOfReq = obj.typeOfReq;
 		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32((int)typeOfReq, writer);
+		ProtoWriter.WriteInt32(typeOfReq, writer);
 		var fromId = obj.fromId;
 		if(fromId != null) {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 			ProtoWriter.WriteString(fromId, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static LifeSentMessage Read(LifeSentMessage obj, ProtoReader reader) {
 		int field;
@@ -352,7 +352,7 @@ public sealed partial class BackendSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			ProtoWriter.WriteString(linkTicket, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static LinkDeviceGenerateTicketResponseMessage Read(LinkDeviceGenerateTicketResponseMessage obj, ProtoReader reader) {
 		int field;
@@ -395,7 +395,7 @@ public sealed partial class BackendSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			ProtoWriter.WriteString(linkTicket, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static LinkDeviceLoginMessage Read(LinkDeviceLoginMessage obj, ProtoReader reader) {
 		int field;
@@ -438,7 +438,7 @@ public sealed partial class BackendSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			ProtoWriter.WriteString(result, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static LinkDeviceLoginResponseMessage Read(LinkDeviceLoginResponseMessage obj, ProtoReader reader) {
 		int field;
@@ -481,7 +481,7 @@ public sealed partial class BackendSerializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			ProtoWriter.WriteString(autoLoginId, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static LoginMessage Read(LoginMessage obj, ProtoReader reader) {
 		int field;
@@ -529,9 +529,9 @@ public sealed partial class BackendSerializer : TypeModel {
 		var serverTime = obj.serverTime;
 		if(serverTime != default(long)) {
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64((long)serverTime, writer);
+			ProtoWriter.WriteInt64(serverTime, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static LoginResponseMessage Read(LoginResponseMessage obj, ProtoReader reader) {
 		int field;
@@ -585,8 +585,8 @@ public sealed partial class BackendSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(MarkStarChestResponseMessage), obj.GetType());
 		var result = obj.result;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		ProtoWriter.WriteInt32((int)result, writer);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.WriteInt32(result, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static MarkStarChestResponseMessage Read(MarkStarChestResponseMessage obj, ProtoReader reader) {
 		int field;

@@ -522,7 +522,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(command, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, dest);
+		ProtoWriter.AppendExtensionData(message, dest);
 	}
 
 	private static caravan.protobuf.messages.PingResponseMessage Read(caravan.protobuf.messages.PingResponseMessage instance, ProtoReader source)
@@ -533,7 +533,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber)
 			{
 			case 1:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PingResponseMessage created = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(created, source);
@@ -542,7 +542,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				instance.serverTime = source.ReadInt64();
 				break;
 			case 2:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PingResponseMessage created = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(created, source);
@@ -552,7 +552,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 3:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PingResponseMessage created = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(created, source);
@@ -566,7 +566,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 			case 4:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PingResponseMessage created = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(created, source);
@@ -576,18 +576,18 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			default:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PingResponseMessage created = new caravan.protobuf.messages.PingResponseMessage();
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				source.AppendExtensionData((IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 			}
 		}
-		if ((object)instance == null)
+		if (instance == null)
 		{
 			caravan.protobuf.messages.PingResponseMessage empty = new caravan.protobuf.messages.PingResponseMessage();
 			ProtoReader.NoteObject(empty, source);
@@ -636,7 +636,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 		long userId = entry.userId;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(userId, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)entry, dest);
+		ProtoWriter.AppendExtensionData(entry, dest);
 	}
 
 	private static caravan.protobuf.messages.PlayersLeaderboardEntry Read(caravan.protobuf.messages.PlayersLeaderboardEntry instance, ProtoReader source)
@@ -647,7 +647,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 			switch (fieldNumber)
 			{
 			case 1:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -656,7 +656,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				instance.score = source.ReadInt32();
 				break;
 			case 2:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -666,7 +666,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 3:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -680,7 +680,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 			case 4:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -690,7 +690,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 5:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -705,7 +705,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 			}
 			case 6:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -719,7 +719,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 			case 7:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -728,7 +728,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				instance.updateTime = source.ReadInt64();
 				break;
 			case 8:
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
@@ -738,18 +738,18 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			default:
 			{
-				if ((object)instance == null)
+				if (instance == null)
 				{
 					caravan.protobuf.messages.PlayersLeaderboardEntry created = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				source.AppendExtensionData((IExtensible)instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 			}
 		}
-		if ((object)instance == null)
+		if (instance == null)
 		{
 			caravan.protobuf.messages.PlayersLeaderboardEntry empty = new caravan.protobuf.messages.PlayersLeaderboardEntry();
 			ProtoReader.NoteObject(empty, source);
@@ -780,6 +780,6 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 		int lifeTime = coins.LifeTime;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(lifeTime, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)coins, dest);
+		ProtoWriter.AppendExtensionData(coins, dest);
 	}
 }

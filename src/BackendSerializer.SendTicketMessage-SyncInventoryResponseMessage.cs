@@ -1,6 +1,6 @@
 public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel {
         private static void Write(global::caravan.protobuf.messages.SendTicketMessage obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)(((object)obj).GetType()) != (object)(typeof(global::caravan.protobuf.messages.SendTicketMessage))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SendTicketMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::caravan.protobuf.messages.SendTicketMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SendTicketMessage), obj.GetType());
             string tmp1 = obj.subject;
             if(tmp1 == null)
             {
@@ -283,7 +283,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         }
 
         private static void Write(global::caravan.protobuf.messages.SyncChestMessage obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)(((object)obj).GetType()) != (object)(typeof(global::caravan.protobuf.messages.SyncChestMessage))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncChestMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::caravan.protobuf.messages.SyncChestMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncChestMessage), obj.GetType());
             global::caravan.protobuf.messages.ChestMetaData tmp2 = obj.chests;
             if(tmp2 == null)
             {
@@ -309,7 +309,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.SubItemToken tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::caravan.protobuf.messages.ChestMetaData tmp3 = Read(tmp2, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
-                        global::caravan.protobuf.messages.ChestMetaData tmp0 = (global::caravan.protobuf.messages.ChestMetaData)tmp3;
+                        global::caravan.protobuf.messages.ChestMetaData tmp0 = tmp3;
                         if(tmp0 != null) obj.chests = tmp0;
                         break;
                     default:
@@ -324,7 +324,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         }
 
         private static void Write(global::caravan.protobuf.messages.SyncFullMessage obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)(((object)obj).GetType()) != (object)(typeof(global::caravan.protobuf.messages.SyncFullMessage))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncFullMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::caravan.protobuf.messages.SyncFullMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncFullMessage), obj.GetType());
             System.Collections.Generic.List<global::caravan.protobuf.messages.UserLevelProgressMetaData> tmp0 = obj.levelProgress;
             if(tmp0 != null)
             {
@@ -393,7 +393,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp9 = Read(tmp6, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp7, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp4 = (global::caravan.protobuf.messages.InventoryMetaData)tmp9;
+                        global::caravan.protobuf.messages.InventoryMetaData tmp4 = tmp9;
                         if(tmp4 != null) obj.inventory = tmp4;
                         break;
                     case 3:
@@ -405,7 +405,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp13 = Read(tmp10, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp11, reader);
-                        global::caravan.protobuf.messages.ChestMetaData tmp8 = (global::caravan.protobuf.messages.ChestMetaData)tmp13;
+                        global::caravan.protobuf.messages.ChestMetaData tmp8 = tmp13;
                         if(tmp8 != null) obj.chests = tmp8;
                         break;
                     default:
@@ -420,7 +420,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         }
 
         private static void Write(global::caravan.protobuf.messages.SyncFullResponseMessage obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)(((object)obj).GetType()) != (object)(typeof(global::caravan.protobuf.messages.SyncFullResponseMessage))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncFullResponseMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::caravan.protobuf.messages.SyncFullResponseMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncFullResponseMessage), obj.GetType());
             System.Collections.Generic.List<global::caravan.protobuf.messages.UserLevelProgressMetaData> tmp0 = obj.levelProgress;
             if(tmp0 != null)
             {
@@ -518,7 +518,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp13 = Read(tmp10, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp11, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp8 = (global::caravan.protobuf.messages.InventoryMetaData)tmp13;
+                        global::caravan.protobuf.messages.InventoryMetaData tmp8 = tmp13;
                         if(tmp8 != null) obj.inventory = tmp8;
                         break;
                     case 3:
@@ -530,7 +530,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp15 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp17 = Read(tmp14, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp15, reader);
-                        global::caravan.protobuf.messages.ChestMetaData tmp12 = (global::caravan.protobuf.messages.ChestMetaData)tmp17;
+                        global::caravan.protobuf.messages.ChestMetaData tmp12 = tmp17;
                         if(tmp12 != null) obj.chests = tmp12;
                         break;
                     case 4:
@@ -548,7 +548,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp20 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp22 = Read(tmp19, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp20, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp16 = (global::caravan.protobuf.messages.InventoryMetaData)tmp22;
+                        global::caravan.protobuf.messages.InventoryMetaData tmp16 = tmp22;
                         if(tmp16 != null) obj.deltaInventory = tmp16;
                         break;
                     case 6:
@@ -569,7 +569,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         }
 
         private static void Write(global::caravan.protobuf.messages.SyncInventoryMessage obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)(((object)obj).GetType()) != (object)(typeof(global::caravan.protobuf.messages.SyncInventoryMessage))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncInventoryMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::caravan.protobuf.messages.SyncInventoryMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncInventoryMessage), obj.GetType());
             global::caravan.protobuf.messages.InventoryMetaData tmp2 = obj.inventory;
             if(tmp2 == null)
             {
@@ -595,7 +595,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.SubItemToken tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::caravan.protobuf.messages.InventoryMetaData tmp3 = Read(tmp2, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp0 = (global::caravan.protobuf.messages.InventoryMetaData)tmp3;
+                        global::caravan.protobuf.messages.InventoryMetaData tmp0 = tmp3;
                         if(tmp0 != null) obj.inventory = tmp0;
                         break;
                     default:
@@ -610,7 +610,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
         }
 
         private static void Write(global::caravan.protobuf.messages.SyncInventoryResponseMessage obj, global::ProtoBuf.ProtoWriter writer) {
-            if((object)(((object)obj).GetType()) != (object)(typeof(global::caravan.protobuf.messages.SyncInventoryResponseMessage))) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncInventoryResponseMessage), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::caravan.protobuf.messages.SyncInventoryResponseMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::caravan.protobuf.messages.SyncInventoryResponseMessage), obj.GetType());
             int tmp0 = obj.unlimitedLife;
             if(tmp0 == 0)
             {

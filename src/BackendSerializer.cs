@@ -72,7 +72,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
                     int num256=_reader.ReadInt32();
-                    instance.restore = (int) num256;
+                    instance.restore = num256;
                     break;
                 }
                 default:
@@ -95,13 +95,13 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(caravan.protobuf.messages.ValidatePaymentMessage instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(caravan.protobuf.messages.ValidatePaymentMessage))
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ValidatePaymentMessage))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ValidatePaymentMessage), instance.GetType());
         }
         int val = instance.store;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val256=instance.message;
         if (val256 == null)
         {
@@ -145,7 +145,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
                     int num2=_reader.ReadInt32();
-                    instance.store = (int) num2;
+                    instance.store = num2;
                     break;
                 }
                 case 2:
@@ -210,13 +210,13 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(caravan.protobuf.messages.ValidatePaymentResponseMessage instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)instance.GetType() != (object)typeof(caravan.protobuf.messages.ValidatePaymentResponseMessage))
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ValidatePaymentResponseMessage))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ValidatePaymentResponseMessage), instance.GetType());
         }
         int val = instance.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         string val256=instance.receipt;
         if (val256 == null)
         {
@@ -249,10 +249,10 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
         }
         int val259 = instance.adviceConsume;
         int num260 = 0;
-        if ((int) val259 != (int) num260)
+        if (val259 != num260)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) val259, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val259, dest);
         }
         else
         {
@@ -273,7 +273,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
                     int num2=_reader.ReadInt32();
-                    instance.result = (int) num2;
+                    instance.result = num2;
                     break;
                 }
                 case 2:
@@ -326,7 +326,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
                     int num256=_reader.ReadInt32();
-                    instance.adviceConsume = (int) num256;
+                    instance.adviceConsume = num256;
                     break;
                 }
                 default:
