@@ -76,10 +76,9 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.SubItemToken subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(source);
           caravan.protobuf.messages.UserMetaData obj1 = BackendSerializer.Read(subItem1, source);
           ProtoBuf.ProtoReader.EndSubItem(subItemToken1, source);
-          caravan.protobuf.messages.UserMetaData obj2 = obj1;
-          if (obj2 != null)
+          if (obj1 != null)
           {
-            instance.user = obj2;
+            instance.user = obj1;
             continue;
           }
           continue;
@@ -355,11 +354,10 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
           int fieldNumber1 = source.FieldNumber;
           do
           {
-            List<caravan.protobuf.messages.FriendScore> friendScoreList2 = friendScoreList1;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             caravan.protobuf.messages.FriendScore friendScore = BackendSerializer.Read((caravan.protobuf.messages.FriendScore) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            friendScoreList2.Add(friendScore);
+            friendScoreList1.Add(friendScore);
           }
           while (source.TryReadFieldHeader(fieldNumber1));
           continue;

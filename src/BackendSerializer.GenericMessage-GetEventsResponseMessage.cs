@@ -216,8 +216,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
 
 		System.Collections.Generic.List<caravan.protobuf.messages.ClientAssetMetaData> tmpassets = obj.assets;
 		if(tmpassets!=null) {
-			System.Collections.Generic.List<caravan.protobuf.messages.ClientAssetMetaData> tmpplist = tmpassets;
-			foreach(caravan.protobuf.messages.ClientAssetMetaData tmpitem in tmpplist) {
+			foreach(caravan.protobuf.messages.ClientAssetMetaData tmpitem in tmpassets) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tmpst = ProtoWriter.StartSubItem(tmpitem, dest);
 				Write(tmpitem, dest);
@@ -242,11 +241,10 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
 					if(tmpassets==null) tmpassets = new System.Collections.Generic.List<caravan.protobuf.messages.ClientAssetMetaData>();
 					int tmpassetsfn = source.FieldNumber;
 					do {
-						System.Collections.Generic.List<caravan.protobuf.messages.ClientAssetMetaData> tmplist = tmpassets;
 						SubItemToken tmptoken = ProtoReader.StartSubItem(source);
 						caravan.protobuf.messages.ClientAssetMetaData tmpitem = Read((caravan.protobuf.messages.ClientAssetMetaData)null, source);
 						ProtoReader.EndSubItem(tmptoken, source);
-						tmplist.Add(tmpitem);
+						tmpassets.Add(tmpitem);
 					} while (source.TryReadFieldHeader(tmpassetsfn));
 					continue;
 				case 2:
@@ -268,8 +266,7 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
 
 		System.Collections.Generic.List<caravan.protobuf.messages.EventData> tmpevents = obj.events;
 		if(tmpevents!=null) {
-			System.Collections.Generic.List<caravan.protobuf.messages.EventData> tmpplist = tmpevents;
-			foreach(caravan.protobuf.messages.EventData tmpitem in tmpplist) {
+			foreach(caravan.protobuf.messages.EventData tmpitem in tmpevents) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tmpst = ProtoWriter.StartSubItem(tmpitem, dest);
 				Write(tmpitem, dest);
@@ -288,11 +285,10 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
 					if(tmpevents==null) tmpevents = new System.Collections.Generic.List<caravan.protobuf.messages.EventData>();
 					int tmpeventsfn = source.FieldNumber;
 					do {
-						System.Collections.Generic.List<caravan.protobuf.messages.EventData> tmplist = tmpevents;
 						SubItemToken tmptoken = ProtoReader.StartSubItem(source);
 						caravan.protobuf.messages.EventData tmpitem = Read((caravan.protobuf.messages.EventData)null, source);
 						ProtoReader.EndSubItem(tmptoken, source);
-						tmplist.Add(tmpitem);
+						tmpevents.Add(tmpitem);
 					} while (source.TryReadFieldHeader(tmpeventsfn));
 					continue;
 				default:

@@ -102,11 +102,10 @@ public sealed partial class BackendSerializer : TypeModel
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<FacebookLeaderboardEntry> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					FacebookLeaderboardEntry value = Read((FacebookLeaderboardEntry)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(value);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -236,11 +235,10 @@ public sealed partial class BackendSerializer : TypeModel
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<FriendScore> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					FriendScore value = Read((FriendScore)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(value);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -299,11 +297,10 @@ public sealed partial class BackendSerializer : TypeModel
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<PlayersLeaderboardEntry> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					PlayersLeaderboardEntry value = Read((PlayersLeaderboardEntry)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(value);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -543,11 +540,10 @@ public sealed partial class BackendSerializer : TypeModel
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<TeamMemberInfo> list2 = list;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
 					TeamMemberInfo value = Read((TeamMemberInfo)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
-					list2.Add(value);
+					list.Add(value);
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
@@ -605,11 +601,10 @@ public sealed partial class BackendSerializer : TypeModel
 				}
 				int fieldNumber = reader.FieldNumber;
 				do {
-					List<TeamLeaderboardEntryData> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					TeamLeaderboardEntryData value = Read((TeamLeaderboardEntryData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(value);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;

@@ -547,9 +547,8 @@ public sealed partial class BackendSerializer : TypeModel {
 				var token = ProtoReader.StartSubItem(reader);
 				var readUser = Read(user, reader);
 				ProtoReader.EndSubItem(token, reader);
-				UserMetaData userMetaData = readUser;
-				if(userMetaData != null) {
-					obj.user = userMetaData;
+				if(readUser != null) {
+					obj.user = readUser;
 				}
 				break;
 			}

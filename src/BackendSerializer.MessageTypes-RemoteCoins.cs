@@ -500,29 +500,28 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.PingResponseMessage), instance.GetType());
 		}
-		caravan.protobuf.messages.PingResponseMessage message = instance;
-		long serverTime = message.serverTime;
+		long serverTime = instance.serverTime;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(serverTime, dest);
-		int syncId = message.syncId;
+		int syncId = instance.syncId;
 		if (syncId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(syncId, dest);
 		}
-		string lastDeviceId = message.lastDeviceId;
+		string lastDeviceId = instance.lastDeviceId;
 		if (lastDeviceId != null && !(lastDeviceId == ""))
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoWriter.WriteString(lastDeviceId, dest);
 		}
-		int command = message.command;
+		int command = instance.command;
 		if (command != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(command, dest);
 		}
-		ProtoWriter.AppendExtensionData(message, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static caravan.protobuf.messages.PingResponseMessage Read(caravan.protobuf.messages.PingResponseMessage instance, ProtoReader source)
@@ -602,41 +601,40 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.PlayersLeaderboardEntry), instance.GetType());
 		}
-		caravan.protobuf.messages.PlayersLeaderboardEntry entry = instance;
-		int score = entry.score;
+		int score = instance.score;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(score, dest);
-		int clScore = entry.clScore;
+		int clScore = instance.clScore;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(clScore, dest);
-		string nickname = entry.nickname;
+		string nickname = instance.nickname;
 		if (nickname != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoWriter.WriteString(nickname, dest);
 		}
-		int teamId = entry.teamId;
+		int teamId = instance.teamId;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(teamId, dest);
-		string teamBadge = entry.teamBadge;
+		string teamBadge = instance.teamBadge;
 		if (teamBadge != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 			ProtoWriter.WriteString(teamBadge, dest);
 		}
-		string teamName = entry.teamName;
+		string teamName = instance.teamName;
 		if (teamName != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 			ProtoWriter.WriteString(teamName, dest);
 		}
-		long updateTime = entry.updateTime;
+		long updateTime = instance.updateTime;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(updateTime, dest);
-		long userId = entry.userId;
+		long userId = instance.userId;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(userId, dest);
-		ProtoWriter.AppendExtensionData(entry, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 
 	private static caravan.protobuf.messages.PlayersLeaderboardEntry Read(caravan.protobuf.messages.PlayersLeaderboardEntry instance, ProtoReader source)
@@ -764,22 +762,21 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.RemoteCoins), instance.GetType());
 		}
-		caravan.protobuf.messages.RemoteCoins coins = instance;
-		string package = coins.Package;
+		string package = instance.Package;
 		if (package != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoWriter.WriteString(package, dest);
 		}
-		int no = coins.No;
+		int no = instance.No;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(no, dest);
-		int amount = coins.Amount;
+		int amount = instance.Amount;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(amount, dest);
-		int lifeTime = coins.LifeTime;
+		int lifeTime = instance.LifeTime;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(lifeTime, dest);
-		ProtoWriter.AppendExtensionData(coins, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

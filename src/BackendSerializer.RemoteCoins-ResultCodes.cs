@@ -203,8 +203,7 @@ public sealed partial class BackendSerializer : TypeModel {
 					SubItemToken tmp3_3 = ProtoReader.StartSubItem(source);
                     { tmp3 = Read(value.user, source); }
 				    ProtoReader.EndSubItem(tmp3_3, source);
-					caravan.protobuf.messages.UserMetaData tmp2 = tmp3;
-					if (tmp2 != null) value.user = tmp2;
+					if (tmp3 != null) value.user = tmp3;
 					continue;
 				}
 				case 2:

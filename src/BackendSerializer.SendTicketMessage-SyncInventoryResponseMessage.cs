@@ -309,8 +309,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.SubItemToken tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::caravan.protobuf.messages.ChestMetaData tmp3 = Read(tmp2, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
-                        global::caravan.protobuf.messages.ChestMetaData tmp0 = tmp3;
-                        if(tmp0 != null) obj.chests = tmp0;
+                        if(tmp3 != null) obj.chests = tmp3;
                         break;
                     default:
                         if(obj == null) { obj = new global::caravan.protobuf.messages.SyncChestMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -393,8 +392,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp9 = Read(tmp6, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp7, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp4 = tmp9;
-                        if(tmp4 != null) obj.inventory = tmp4;
+                        if(tmp9 != null) obj.inventory = tmp9;
                         break;
                     case 3:
                         global::caravan.protobuf.messages.ChestMetaData tmp10;
@@ -405,8 +403,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp13 = Read(tmp10, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp11, reader);
-                        global::caravan.protobuf.messages.ChestMetaData tmp8 = tmp13;
-                        if(tmp8 != null) obj.chests = tmp8;
+                        if(tmp13 != null) obj.chests = tmp13;
                         break;
                     default:
                         if(obj == null) { obj = new global::caravan.protobuf.messages.SyncFullMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -518,8 +515,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp11 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp13 = Read(tmp10, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp11, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp8 = tmp13;
-                        if(tmp8 != null) obj.inventory = tmp8;
+                        if(tmp13 != null) obj.inventory = tmp13;
                         break;
                     case 3:
                         global::caravan.protobuf.messages.ChestMetaData tmp14;
@@ -530,8 +526,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp15 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp17 = Read(tmp14, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp15, reader);
-                        global::caravan.protobuf.messages.ChestMetaData tmp12 = tmp17;
-                        if(tmp12 != null) obj.chests = tmp12;
+                        if(tmp17 != null) obj.chests = tmp17;
                         break;
                     case 4:
                         long tmp18;
@@ -548,8 +543,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         tmp20 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         tmp22 = Read(tmp19, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp20, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp16 = tmp22;
-                        if(tmp16 != null) obj.deltaInventory = tmp16;
+                        if(tmp22 != null) obj.deltaInventory = tmp22;
                         break;
                     case 6:
                         long tmp23;
@@ -595,8 +589,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.SubItemToken tmp1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::caravan.protobuf.messages.InventoryMetaData tmp3 = Read(tmp2, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp1, reader);
-                        global::caravan.protobuf.messages.InventoryMetaData tmp0 = tmp3;
-                        if(tmp0 != null) obj.inventory = tmp0;
+                        if(tmp3 != null) obj.inventory = tmp3;
                         break;
                     default:
                         if(obj == null) { obj = new global::caravan.protobuf.messages.SyncInventoryMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }

@@ -93,11 +93,10 @@ private static SyncLevelMessage Read(SyncLevelMessage a, ProtoBuf.ProtoReader b)
         int fieldNumber = b.FieldNumber;
         do
         {
-          List<UserLevelProgressMetaData> list = progress;
           SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
           UserLevelProgressMetaData item = BackendSerializer.Read((UserLevelProgressMetaData)null, b);
           ProtoBuf.ProtoReader.EndSubItem(token, b);
-          list.Add(item);
+          progress.Add(item);
         }
         while (b.TryReadFieldHeader(fieldNumber));
         continue;

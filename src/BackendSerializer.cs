@@ -248,8 +248,7 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(val258, dest);
         }
         int val259 = instance.adviceConsume;
-        int num260 = 0;
-        if (val259 != num260)
+        if (val259 != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val259, dest);
