@@ -1,352 +1,352 @@
 using System;
 public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
     private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
-    private static void Write(caravan.protobuf.messages.ChestMetaData a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ChestMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ChestMetaData), a.GetType());
-        int num = a.@toonChest;
+    private static void Write(caravan.protobuf.messages.ChestMetaData instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ChestMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ChestMetaData), instance.GetType());
+        int num = instance.toonChest;
         if (num != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ChestMetaData Read(caravan.protobuf.messages.ChestMetaData a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ChestMetaData Read(caravan.protobuf.messages.ChestMetaData instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ChestMetaData(), b);
-            int _toonChest = b.ReadInt32();
-            a.@toonChest = _toonChest;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ChestMetaData(), source);
+            int _toonChest = source.ReadInt32();
+            instance.toonChest = _toonChest;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ChestMetaData(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ChestMetaData(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ChestMetaData(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ChestMetaData(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClClaimMessage a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimMessage), a.GetType());
-        int num = a.@ClId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    private static void Write(caravan.protobuf.messages.ClClaimMessage instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClClaimMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimMessage), instance.GetType());
+        int num = instance.ClId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClClaimMessage Read(caravan.protobuf.messages.ClClaimMessage a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClClaimMessage Read(caravan.protobuf.messages.ClClaimMessage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClClaimMessage(), b);
-            int _ClId = b.ReadInt32();
-            a.@ClId = _ClId;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClClaimMessage(), source);
+            int _ClId = source.ReadInt32();
+            instance.ClId = _ClId;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClClaimMessage(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClClaimMessage(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClClaimMessage(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClClaimMessage(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClClaimResponseMessage a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimResponseMessage), a.GetType());
-        int num = a.@success;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    private static void Write(caravan.protobuf.messages.ClClaimResponseMessage instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClClaimResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClClaimResponseMessage), instance.GetType());
+        int num = instance.success;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClClaimResponseMessage Read(caravan.protobuf.messages.ClClaimResponseMessage a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClClaimResponseMessage Read(caravan.protobuf.messages.ClClaimResponseMessage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClClaimResponseMessage(), b);
-            int _success = b.ReadInt32();
-            a.@success = _success;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClClaimResponseMessage(), source);
+            int _success = source.ReadInt32();
+            instance.success = _success;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClClaimResponseMessage(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClClaimResponseMessage(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClClaimResponseMessage(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClClaimResponseMessage(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClGetLeaderboardMessage a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClGetLeaderboardMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardMessage), a.GetType());
-        int num = a.@groupId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    private static void Write(caravan.protobuf.messages.ClGetLeaderboardMessage instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClGetLeaderboardMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardMessage), instance.GetType());
+        int num = instance.groupId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClGetLeaderboardMessage Read(caravan.protobuf.messages.ClGetLeaderboardMessage a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClGetLeaderboardMessage Read(caravan.protobuf.messages.ClGetLeaderboardMessage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardMessage(), b);
-            int _groupId = b.ReadInt32();
-            a.@groupId = _groupId;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClGetLeaderboardMessage(), source);
+            int _groupId = source.ReadInt32();
+            instance.groupId = _groupId;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardMessage(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClGetLeaderboardMessage(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardMessage(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClGetLeaderboardMessage(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClGetLeaderboardResponseMessage a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage), a.GetType());
-        caravan.protobuf.messages.ClLeaderboard _leaderboard = a.@leaderboard;
+    private static void Write(caravan.protobuf.messages.ClGetLeaderboardResponseMessage instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClGetLeaderboardResponseMessage), instance.GetType());
+        caravan.protobuf.messages.ClLeaderboard _leaderboard = instance.leaderboard;
         if (_leaderboard != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken _leaderboardToken = ProtoBuf.ProtoWriter.StartSubItem(_leaderboard, b);
-            BackendSerializer.Write(_leaderboard, b);
-            ProtoBuf.ProtoWriter.EndSubItem(_leaderboardToken, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken _leaderboardToken = ProtoBuf.ProtoWriter.StartSubItem(_leaderboard, dest);
+            BackendSerializer.Write(_leaderboard, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(_leaderboardToken, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClGetLeaderboardResponseMessage Read(caravan.protobuf.messages.ClGetLeaderboardResponseMessage a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClGetLeaderboardResponseMessage Read(caravan.protobuf.messages.ClGetLeaderboardResponseMessage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), b);
-            caravan.protobuf.messages.ClLeaderboard __leaderboardlocal = a.@leaderboard;
-            ProtoBuf.SubItemToken _leaderboardtoken = ProtoBuf.ProtoReader.StartSubItem(b);
-            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read(__leaderboardlocal, b);
-            ProtoBuf.ProtoReader.EndSubItem(_leaderboardtoken, b);
-            if (_leaderboard != null) a.@leaderboard = _leaderboard;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), source);
+            caravan.protobuf.messages.ClLeaderboard __leaderboardlocal = instance.leaderboard;
+            ProtoBuf.SubItemToken _leaderboardtoken = ProtoBuf.ProtoReader.StartSubItem(source);
+            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read(__leaderboardlocal, source);
+            ProtoBuf.ProtoReader.EndSubItem(_leaderboardtoken, source);
+            if (_leaderboard != null) instance.leaderboard = _leaderboard;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClGetLeaderboardResponseMessage(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClientAssetMetaData a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClientAssetMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientAssetMetaData), a.GetType());
-        string str = a.@name;
+    private static void Write(caravan.protobuf.messages.ClientAssetMetaData instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClientAssetMetaData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientAssetMetaData), instance.GetType());
+        string str = instance.name;
         if (str != null && str != "") {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(str, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
-        string str0 = a.@url;
+        string str0 = instance.url;
         if (str0 != null && str0 != "") {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(str0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(str0, dest);
         }
-        string str1 = a.@meta;
+        string str1 = instance.meta;
         if (str1 != null && str1 != "") {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(str1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(str1, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClientAssetMetaData Read(caravan.protobuf.messages.ClientAssetMetaData a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClientAssetMetaData Read(caravan.protobuf.messages.ClientAssetMetaData instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientAssetMetaData(), b);
-            string _name = b.ReadString();
-            if (_name != null) a.@name = _name;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientAssetMetaData(), source);
+            string _name = source.ReadString();
+            if (_name != null) instance.name = _name;
             break;
             case 2:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientAssetMetaData(), b);
-            string _url = b.ReadString();
-            if (_url != null) a.@url = _url;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientAssetMetaData(), source);
+            string _url = source.ReadString();
+            if (_url != null) instance.url = _url;
             break;
             case 3:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientAssetMetaData(), b);
-            string _meta = b.ReadString();
-            if (_meta != null) a.@meta = _meta;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientAssetMetaData(), source);
+            string _meta = source.ReadString();
+            if (_meta != null) instance.meta = _meta;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientAssetMetaData(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientAssetMetaData(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientAssetMetaData(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientAssetMetaData(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClientInfo a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClientInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientInfo), a.GetType());
-        int num = a.@clientVersion;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        int num0 = a.@maxLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num0, b);
-        int num1 = a.@forceMinAndroidVersion;
+    private static void Write(caravan.protobuf.messages.ClientInfo instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClientInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClientInfo), instance.GetType());
+        int num = instance.clientVersion;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        int num0 = instance.maxLevel;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
+        int num1 = instance.forceMinAndroidVersion;
         if (num1 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
-        int num2 = a.@forceMinIOSVersion;
+        int num2 = instance.forceMinIOSVersion;
         if (num2 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
-        int num3 = a.@forceMinAmazonVersion;
+        int num3 = instance.forceMinAmazonVersion;
         if (num3 != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClientInfo Read(caravan.protobuf.messages.ClientInfo a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClientInfo Read(caravan.protobuf.messages.ClientInfo instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-            int _clientVersion = b.ReadInt32();
-            a.@clientVersion = _clientVersion;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+            int _clientVersion = source.ReadInt32();
+            instance.clientVersion = _clientVersion;
             break;
             case 2:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-            int _maxLevel = b.ReadInt32();
-            a.@maxLevel = _maxLevel;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+            int _maxLevel = source.ReadInt32();
+            instance.maxLevel = _maxLevel;
             break;
             case 3:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-            int _forceMinAndroidVersion = b.ReadInt32();
-            a.@forceMinAndroidVersion = _forceMinAndroidVersion;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+            int _forceMinAndroidVersion = source.ReadInt32();
+            instance.forceMinAndroidVersion = _forceMinAndroidVersion;
             break;
             case 4:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-            int _forceMinIOSVersion = b.ReadInt32();
-            a.@forceMinIOSVersion = _forceMinIOSVersion;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+            int _forceMinIOSVersion = source.ReadInt32();
+            instance.forceMinIOSVersion = _forceMinIOSVersion;
             break;
             case 5:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-            int _forceMinAmazonVersion = b.ReadInt32();
-            a.@forceMinAmazonVersion = _forceMinAmazonVersion;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+            int _forceMinAmazonVersion = source.ReadInt32();
+            instance.forceMinAmazonVersion = _forceMinAmazonVersion;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClientInfo(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClientInfo(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClJoinMessage a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClJoinMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinMessage), a.GetType());
-        int num = a.@ClId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        string str = a.@nickname;
+    private static void Write(caravan.protobuf.messages.ClJoinMessage instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClJoinMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinMessage), instance.GetType());
+        int num = instance.ClId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        string str = instance.nickname;
         if (str != null && str != "") {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(str, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClJoinMessage Read(caravan.protobuf.messages.ClJoinMessage a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClJoinMessage Read(caravan.protobuf.messages.ClJoinMessage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinMessage(), b);
-            int _ClId = b.ReadInt32();
-            a.@ClId = _ClId;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinMessage(), source);
+            int _ClId = source.ReadInt32();
+            instance.ClId = _ClId;
             break;
             case 2:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinMessage(), b);
-            string _nickname = b.ReadString();
-            if (_nickname != null) a.@nickname = _nickname;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinMessage(), source);
+            string _nickname = source.ReadString();
+            if (_nickname != null) instance.nickname = _nickname;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinMessage(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinMessage(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinMessage(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinMessage(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClJoinResponseMessage a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClJoinResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinResponseMessage), a.GetType());
-        caravan.protobuf.messages.ClJoinStatusType enumvalue_status = a.@status;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+    private static void Write(caravan.protobuf.messages.ClJoinResponseMessage instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClJoinResponseMessage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClJoinResponseMessage), instance.GetType());
+        caravan.protobuf.messages.ClJoinStatusType enumvalue_status = instance.status;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (enumvalue_status) {
             case caravan.protobuf.messages.ClJoinStatusType.Join:
-            ProtoBuf.ProtoWriter.WriteInt32(0, b);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
             case caravan.protobuf.messages.ClJoinStatusType.Rejoin:
-            ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
             case caravan.protobuf.messages.ClJoinStatusType.Full:
-            ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(b, enumvalue_status);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, enumvalue_status);
             break;
         }
-        caravan.protobuf.messages.ClLeaderboard _leaderboard = a.@leaderboard;
+        caravan.protobuf.messages.ClLeaderboard _leaderboard = instance.leaderboard;
         if (_leaderboard != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken _leaderboardToken = ProtoBuf.ProtoWriter.StartSubItem(_leaderboard, b);
-            BackendSerializer.Write(_leaderboard, b);
-            ProtoBuf.ProtoWriter.EndSubItem(_leaderboardToken, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken _leaderboardToken = ProtoBuf.ProtoWriter.StartSubItem(_leaderboard, dest);
+            BackendSerializer.Write(_leaderboard, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(_leaderboardToken, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClJoinResponseMessage Read(caravan.protobuf.messages.ClJoinResponseMessage a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClJoinResponseMessage Read(caravan.protobuf.messages.ClJoinResponseMessage instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinResponseMessage(), b);
-            int _status = b.ReadInt32();
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinResponseMessage(), source);
+            int _status = source.ReadInt32();
             switch (_status) {
                 case 0:
-                a.@status = caravan.protobuf.messages.ClJoinStatusType.Join;
+                instance.status = caravan.protobuf.messages.ClJoinStatusType.Join;
                 break;
                 case 1:
-                a.@status = caravan.protobuf.messages.ClJoinStatusType.Rejoin;
+                instance.status = caravan.protobuf.messages.ClJoinStatusType.Rejoin;
                 break;
                 case 2:
-                a.@status = caravan.protobuf.messages.ClJoinStatusType.Full;
+                instance.status = caravan.protobuf.messages.ClJoinStatusType.Full;
                 break;
                 default:
-                b.ThrowEnumException(typeof(caravan.protobuf.messages.ClJoinStatusType), _status);
+                source.ThrowEnumException(typeof(caravan.protobuf.messages.ClJoinStatusType), _status);
                 break;
             }
             break;
             case 2:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinResponseMessage(), b);
-            caravan.protobuf.messages.ClLeaderboard __leaderboardlocal = a.@leaderboard;
-            ProtoBuf.SubItemToken _leaderboardtoken = ProtoBuf.ProtoReader.StartSubItem(b);
-            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read(__leaderboardlocal, b);
-            ProtoBuf.ProtoReader.EndSubItem(_leaderboardtoken, b);
-            if (_leaderboard != null) a.@leaderboard = _leaderboard;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinResponseMessage(), source);
+            caravan.protobuf.messages.ClLeaderboard __leaderboardlocal = instance.leaderboard;
+            ProtoBuf.SubItemToken _leaderboardtoken = ProtoBuf.ProtoReader.StartSubItem(source);
+            caravan.protobuf.messages.ClLeaderboard _leaderboard = BackendSerializer.Read(__leaderboardlocal, source);
+            ProtoBuf.ProtoReader.EndSubItem(_leaderboardtoken, source);
+            if (_leaderboard != null) instance.leaderboard = _leaderboard;
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinResponseMessage(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinResponseMessage(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClJoinResponseMessage(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClJoinResponseMessage(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClJoinStatusType a, ProtoBuf.ProtoWriter b) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        switch (a) {
+    private static void Write(caravan.protobuf.messages.ClJoinStatusType value, ProtoBuf.ProtoWriter dest) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value) {
             case caravan.protobuf.messages.ClJoinStatusType.Join:
-            ProtoBuf.ProtoWriter.WriteInt32(0, b);
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
             case caravan.protobuf.messages.ClJoinStatusType.Rejoin:
-            ProtoBuf.ProtoWriter.WriteInt32(1, b);
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
             case caravan.protobuf.messages.ClJoinStatusType.Full:
-            ProtoBuf.ProtoWriter.WriteInt32(2, b);
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
             default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
-    private static caravan.protobuf.messages.ClJoinStatusType Read(caravan.protobuf.messages.ClJoinStatusType a, ProtoBuf.ProtoReader b) {
-        int num = b.ReadInt32();
+    private static caravan.protobuf.messages.ClJoinStatusType Read(caravan.protobuf.messages.ClJoinStatusType value, ProtoBuf.ProtoReader source) {
+        int num = source.ReadInt32();
         switch (num) {
             case 0:
             return caravan.protobuf.messages.ClJoinStatusType.Join;
@@ -355,76 +355,76 @@ public sealed partial class BackendSerializer : ProtoBuf.Meta.TypeModel {
             case 2:
             return caravan.protobuf.messages.ClJoinStatusType.Full;
             default:
-            b.ThrowEnumException(typeof(caravan.protobuf.messages.ClJoinStatusType), num);
+            source.ThrowEnumException(typeof(caravan.protobuf.messages.ClJoinStatusType), num);
             return default(caravan.protobuf.messages.ClJoinStatusType);
         }
     }
-    private static void Write(caravan.protobuf.messages.ClLeaderboard a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClLeaderboard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClLeaderboard), a.GetType());
-        int num = a.@groupId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        System.Collections.Generic.List<caravan.protobuf.messages.ClMember> _members = a.@members;
+    private static void Write(caravan.protobuf.messages.ClLeaderboard instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClLeaderboard)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClLeaderboard), instance.GetType());
+        int num = instance.groupId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        System.Collections.Generic.List<caravan.protobuf.messages.ClMember> _members = instance.members;
         if (_members != null) {
             System.Collections.Generic.List<caravan.protobuf.messages.ClMember>.Enumerator arr0 = _members.GetEnumerator();
             while(arr0.MoveNext()) {
                 caravan.protobuf.messages.ClMember _item = arr0.Current;
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken _itemToken = ProtoBuf.ProtoWriter.StartSubItem(_item, b);
-                    BackendSerializer.Write(_item, b);
-                    ProtoBuf.ProtoWriter.EndSubItem(_itemToken, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                    ProtoBuf.SubItemToken _itemToken = ProtoBuf.ProtoWriter.StartSubItem(_item, dest);
+                    BackendSerializer.Write(_item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(_itemToken, dest);
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static caravan.protobuf.messages.ClLeaderboard Read(caravan.protobuf.messages.ClLeaderboard a, ProtoBuf.ProtoReader b) {
+    private static caravan.protobuf.messages.ClLeaderboard Read(caravan.protobuf.messages.ClLeaderboard instance, ProtoBuf.ProtoReader source) {
         int num;
-        while((num = b.ReadFieldHeader()) > 0) switch (num) {
+        while((num = source.ReadFieldHeader()) > 0) switch (num) {
             case 1:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClLeaderboard(), b);
-            int _groupId = b.ReadInt32();
-            a.@groupId = _groupId;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClLeaderboard(), source);
+            int _groupId = source.ReadInt32();
+            instance.groupId = _groupId;
             break;
             case 2:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClLeaderboard(), b);
-            System.Collections.Generic.List<caravan.protobuf.messages.ClMember> _members = a.@members ?? new System.Collections.Generic.List<caravan.protobuf.messages.ClMember>();
-            int ___memberstag = b.FieldNumber;
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClLeaderboard(), source);
+            System.Collections.Generic.List<caravan.protobuf.messages.ClMember> _members = instance.members ?? new System.Collections.Generic.List<caravan.protobuf.messages.ClMember>();
+            int ___memberstag = source.FieldNumber;
             do {
                 caravan.protobuf.messages.ClMember _item;
-                ProtoBuf.SubItemToken _itemtoken = ProtoBuf.ProtoReader.StartSubItem(b);
-                _item = BackendSerializer.Read((caravan.protobuf.messages.ClMember)null, b);
-                ProtoBuf.ProtoReader.EndSubItem(_itemtoken, b);
+                ProtoBuf.SubItemToken _itemtoken = ProtoBuf.ProtoReader.StartSubItem(source);
+                _item = BackendSerializer.Read((caravan.protobuf.messages.ClMember)null, source);
+                ProtoBuf.ProtoReader.EndSubItem(_itemtoken, source);
                 _members.Add(_item);
-            }while (b.TryReadFieldHeader(___memberstag));
+            }while (source.TryReadFieldHeader(___memberstag));
             break;
             default:
-            if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClLeaderboard(), b);
-            b.AppendExtensionData(a);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClLeaderboard(), source);
+            source.AppendExtensionData(instance);
             break;
         }
-        if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new caravan.protobuf.messages.ClLeaderboard(), b);
-        return a;
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new caravan.protobuf.messages.ClLeaderboard(), source);
+        return instance;
     }
-    private static void Write(caravan.protobuf.messages.ClMember a, ProtoBuf.ProtoWriter b) {
-        if (a.GetType() != typeof(caravan.protobuf.messages.ClMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClMember), a.GetType());
-        string str = a.@id;
+    private static void Write(caravan.protobuf.messages.ClMember instance, ProtoBuf.ProtoWriter dest) {
+        if (instance.GetType() != typeof(caravan.protobuf.messages.ClMember)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ClMember), instance.GetType());
+        string str = instance.id;
         if (str != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(str, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
-        string str0 = a.@nickname;
+        string str0 = instance.nickname;
         if (str0 != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-            ProtoBuf.ProtoWriter.WriteString(str0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(str0, dest);
         }
-        int num = a.@score;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(num, b);
-        long _enterDate = a.@enterDate;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt64(_enterDate, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        int num = instance.score;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        long _enterDate = instance.enterDate;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(_enterDate, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
