@@ -18,8 +18,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new caravan.protobuf.messages.UserMetaData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
-                    long num2=_reader.ReadInt64();
-                    instance.userId = num2;
+                    long userId=_reader.ReadInt64();
+                    instance.userId = userId;
                     break;
                 }
                 case 2:
@@ -71,8 +71,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new caravan.protobuf.messages.UserMetaData();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
-                    int num256=_reader.ReadInt32();
-                    instance.restore = num256;
+                    int restore=_reader.ReadInt32();
+                    instance.restore = restore;
                     break;
                 }
                 default:
@@ -99,35 +99,35 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ValidatePaymentMessage), instance.GetType());
         }
-        int val = instance.store;
+        int store = instance.store;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        string val256=instance.message;
-        if (val256 == null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(store, dest);
+        string message=instance.message;
+        if (message == null)
         {
         }
         else
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val256, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
-        string val257=instance.receipt;
-        if (val257 == null)
+        string receipt=instance.receipt;
+        if (receipt == null)
         {
         }
         else
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val257, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
-        string val258=instance.transactionId;
-        if (val258 == null)
+        string transactionId=instance.transactionId;
+        if (transactionId == null)
         {
         }
         else
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val258, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(transactionId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -144,8 +144,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new caravan.protobuf.messages.ValidatePaymentMessage();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
-                    int num2=_reader.ReadInt32();
-                    instance.store = num2;
+                    int store=_reader.ReadInt32();
+                    instance.store = store;
                     break;
                 }
                 case 2:
@@ -214,44 +214,44 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(caravan.protobuf.messages.ValidatePaymentResponseMessage), instance.GetType());
         }
-        int val = instance.result;
+        int result = instance.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        string val256=instance.receipt;
-        if (val256 == null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
+        string receipt=instance.receipt;
+        if (receipt == null)
         {
         }
         else
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val256, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(receipt, dest);
         }
-        string val257=instance.replySignature;
-        if (val257 == null)
+        string replySignature=instance.replySignature;
+        if (replySignature == null)
         {
         }
         else
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val257, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(replySignature, dest);
         }
-        string val258=instance.products;
-        if (val258 == null)
+        string products=instance.products;
+        if (products == null)
         {
         }
-        else if (val258 == "")
+        else if (products == "")
         {
         }
         else
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val258, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(products, dest);
         }
-        int val259 = instance.adviceConsume;
-        if (val259 != 0)
+        int adviceConsume = instance.adviceConsume;
+        if (adviceConsume != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val259, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(adviceConsume, dest);
         }
         else
         {
@@ -271,8 +271,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new caravan.protobuf.messages.ValidatePaymentResponseMessage();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
-                    int num2=_reader.ReadInt32();
-                    instance.result = num2;
+                    int result=_reader.ReadInt32();
+                    instance.result = result;
                     break;
                 }
                 case 2:
@@ -324,8 +324,8 @@ public sealed partial class BackendSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new caravan.protobuf.messages.ValidatePaymentResponseMessage();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, _reader);
                     }
-                    int num256=_reader.ReadInt32();
-                    instance.adviceConsume = num256;
+                    int adviceConsume=_reader.ReadInt32();
+                    instance.adviceConsume = adviceConsume;
                     break;
                 }
                 default:
